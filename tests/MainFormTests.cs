@@ -166,7 +166,11 @@ namespace DRAVOLIN.Utilities.BrowserNirvana.Tests
                 timer.Tick += (sender, e) =>
                 {
                     shown = Application.OpenForms.OfType<AboutForm>().FirstOrDefault();
-                    if (shown != null) shown.Close();
+                    if (shown != null)
+                    {
+                        timer.Stop();
+                        shown.Close();
+                    }
                 };
                 timer.Start();
 
