@@ -18,13 +18,11 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
         {
             get
             {
-                // MajorRevision is the upper 16 bits of Revision, not the Minor part of the
-                // version.
                 return string.Concat(
                     "Internet Explorer ",
                     this.TridentWebBrowser.Version.Major,
                     ".",
-                    this.TridentWebBrowser.Version.MajorRevision
+                    this.TridentWebBrowser.Version.Minor
                     );
             }
         }
@@ -96,7 +94,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
 
         private string FormatUri(string inputUri, string topLevelDomain)
         {
-            var uri = Uri.EscapeUriString(inputUri);
+            var uri = Uri.EscapeUriString(inputUri.Trim());
 
             if (!uri.Contains("://")) uri = uri.Trim().Insert(0, "http://");
             if (!uri.Contains(".") && topLevelDomain != string.Empty) uri = uri.Insert(uri.Length, "." + topLevelDomain);
@@ -104,7 +102,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
 
             // The search query is built from the untouched input, not the partly rewritten
             // address.
-            return "http://www.google.com/search?q=" + Uri.EscapeUriString(inputUri);
+            return "http://www.google.com/search?q=" + Uri.EscapeDataString(inputUri);
         }
 
         private void Navigate(string url)
@@ -339,7 +337,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
 
         private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new AboutForm().ShowDialog();
+            using (var aboutForm = new AboutForm()) aboutForm.ShowDialog();
         }
 
         #endregion

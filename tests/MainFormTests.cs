@@ -56,7 +56,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana.Tests
                 var version = Find<WebBrowser>(form, "TridentWebBrowser").Version;
                 var expected = new[]
                 {
-                    new[] { "Trident", "Internet Explorer " + version.Major + "." + version.MajorRevision },
+                    new[] { "Trident", "Internet Explorer " + version.Major + "." + version.Minor },
                     new[] { "Gecko", "Firefox 3.6" },
                     new[] { "Webkit", "Chrome 5.0 / Safari 5.0" },
                 };
@@ -77,6 +77,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana.Tests
         [InlineData("example", Keys.Shift, "http://example.net")]
         [InlineData("example", Keys.Control | Keys.Shift, "http://example")]
         [InlineData("example.org", Keys.Control, "http://example.org")]
+        [InlineData("example.org ", Keys.None, "http://example.org")]
         [InlineData("ftp://files.example", Keys.Shift, "ftp://files.example")]
         [InlineData("two words", Keys.Control, "http://www.google.com/search?q=two%20words")]
         [InlineData("", Keys.None, "http://www.google.com/search?q=")]
