@@ -96,7 +96,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
         {
             var uri = Uri.EscapeUriString(inputUri.Trim());
 
-            if (!uri.Contains("://")) uri = uri.Trim().Insert(0, "http://");
+            if (!uri.Contains("://")) uri = uri.Insert(0, "http://");
             if (!uri.Contains(".") && topLevelDomain != string.Empty) uri = uri.Insert(uri.Length, "." + topLevelDomain);
             if (Uri.IsWellFormedUriString(uri, UriKind.Absolute)) return uri;
 
