@@ -23,7 +23,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
         private WebKit.WebKitBrowser WebkitBrowser;
         private System.Windows.Forms.SplitContainer SplitContainerOuter;
         private System.Windows.Forms.SplitContainer SplitContainerInner;
-        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
+        private System.Windows.Forms.ToolStripDropDownButton ToolsToolStripDropDownButton;
         private System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem;
         private System.Windows.Forms.ToolStripDropDownButton LayoutToolStripDropDownButton;
         private System.Windows.Forms.ToolStripMenuItem TabsToolStripMenuItem;
@@ -63,7 +63,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
             this.TabsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SidebySideToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.StackedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
+            this.ToolsToolStripDropDownButton = new System.Windows.Forms.ToolStripDropDownButton();
             this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GoToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.AddressTextBox = new System.Windows.Forms.TextBox();
@@ -101,7 +101,7 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
             this.RefreshToolStripButton,
             this.StopToolStripButton,
             this.LayoutToolStripDropDownButton,
-            this.toolStripDropDownButton1,
+            this.ToolsToolStripDropDownButton,
             this.GoToolStripButton});
             this.NavigationToolStrip.Location = new System.Drawing.Point(0, 0);
             this.NavigationToolStrip.Name = "NavigationToolStrip";
@@ -183,17 +183,17 @@ namespace DRAVOLIN.Utilities.BrowserNirvana
             this.StackedToolStripMenuItem.Text = "Stacked";
             this.StackedToolStripMenuItem.Click += new System.EventHandler(this.StackedToolStripMenuItem_Click);
             // 
-            // toolStripDropDownButton1
+            // ToolsToolStripDropDownButton
             // 
-            this.toolStripDropDownButton1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.toolStripDropDownButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolsToolStripDropDownButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.ToolsToolStripDropDownButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.ToolsToolStripDropDownButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.AboutToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::DRAVOLIN.Utilities.BrowserNirvana.Properties.Resources.Tools;
-            this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
-            this.toolStripDropDownButton1.Size = new System.Drawing.Size(29, 22);
-            this.toolStripDropDownButton1.Text = "ToolsToolStripDropDownButton";
+            this.ToolsToolStripDropDownButton.Image = global::DRAVOLIN.Utilities.BrowserNirvana.Properties.Resources.Tools;
+            this.ToolsToolStripDropDownButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolsToolStripDropDownButton.Name = "ToolsToolStripDropDownButton";
+            this.ToolsToolStripDropDownButton.Size = new System.Drawing.Size(29, 22);
+            this.ToolsToolStripDropDownButton.Text = "ToolsToolStripDropDownButton";
             // 
             // AboutToolStripMenuItem
             // 
